@@ -213,4 +213,97 @@ namespace Grid_API.Service_BusinessLayer.MRISService
             return ((MRISVTPortType)(this)).deleteVirtualTourAsync(inValue);
         }
     }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getVirtualTourInput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public GetMyToursRequestType GetMyToursRequestType;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getAllVirtualToursInput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public GetAllVirtualToursRequestType GetAllVirtualToursRequestType;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class createVirtualTourInput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public CreateVirtualTourRequestType CreateVirtualTourRequestType;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class updateVirtualTourInput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public UpdateVirtualTourRequestType UpdateVirtualTourRequestType;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class deleteVirtualTourInput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public DeleteVirtualTourRequestType DeleteVirtualTourRequestType;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getVirtualTourOutput
+    {
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.mris.com/mrisTypes", Order=0)]
+        public VirtualTourResponseType VirtualTourResponseType;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class VirtualTourType
+    {
+        public string TourId { get; set; }
+        public string AgentId { get; set; }
+        public string ListingId { get; set; }
+        public string TourUrl { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class GetMyToursRequestType
+    {
+        public string AgentId { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class GetAllVirtualToursRequestType
+    {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class CreateVirtualTourRequestType
+    {
+        public VirtualTourType VirtualTour { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class UpdateVirtualTourRequestType
+    {
+        public VirtualTourType VirtualTour { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class DeleteVirtualTourRequestType
+    {
+        public string TourId { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class VirtualTourResponseType
+    {
+        [System.Xml.Serialization.XmlElementAttribute("VirtualTour")]
+        public VirtualTourType[] VirtualTour { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.mris.com/mrisTypes")]
+    public class VirtualTourFault
+    {
+        public string Message { get; set; }
+    }
 }
